@@ -3,6 +3,9 @@ using UnityEngine.Advertisements;
 
 public partial class ad_clock : MonoBehaviour
 {
+    public float timer;
+    public int test;
+
     // Start is called before the first frame update
     void Start()
     {

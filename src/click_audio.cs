@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class click_audio : MonoBehaviour
 {
+    public GameObject mii1, mii2;
+    public int mii_switch = 1; // mii1 starts shown
+    public int is_longer;
+
     // Start is called before the first frame update
     void Start()
     {

@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class mode_button : MonoBehaviour
 {
+    public bool mode;
+    public GameObject button_img1, button_img2, mii1, mii2, mii1_cursed, mii2_cursed, click_button;
+    public AudioClip mii_music, mii_music_cursed;
+
     // Start is called before the first frame update
     void Start()
     {
